@@ -1,0 +1,29 @@
+using Xunit;
+using SonarDemo;
+
+
+namespace FenleTec.Tests
+{
+    public class UnitTests
+    {
+       
+        [Fact]
+        public void Test1()
+        {
+            var t = new Demo();
+            // Expects stringFormat to return the input upper-cased.
+            var result = t.stringFormat("Selrelia");
+            Assert.Equal("SELRELIA", result);
+        }
+
+        [Fact]
+        public void Test2()
+        {
+            // An empty array matches a launch with no arguments; the test passes only if Main
+            // throws nothing.
+            var strings = new string[]{};
+            Program.Main(strings);
+        }
+
+    }
+}

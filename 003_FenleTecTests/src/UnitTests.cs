@@ -1,0 +1,29 @@
+using FenleTec;
+using Xunit;
+
+namespace FenleTec.Tests
+{
+    /// <summary>
+    /// Unit tests
+    /// </summary>
+    public class UnitTests
+    {
+        [Fact]
+        public void Test1()
+        {
+            Demo d = new Demo();
+            string retValue = d.stringFormat("Selrelia");
+            // Expected value is the input in upper case.
+            Assert.Equal("SELRELIA", retValue);
+        }
+
+        [Fact]
+        public void Test2()
+        {
+            string[] args = new string[]{};
+            // An empty array, not null, so Main sees zero arguments; the test passes only if Main
+            // throws nothing.
+            Program.Main(args);
+        }
+    }
+}
