@@ -10,9 +10,9 @@ namespace FenleTec.Tests
         [Fact]
         public void Test1()
         {
-            var t = new Demo();
+            var demo = new Demo();
             // Expects stringFormat to return the input upper-cased.
-            var result = t.stringFormat("Selrelia");
+            var result = demo.stringFormat("Selrelia");
             Assert.Equal("SELRELIA", result);
         }
 

@@ -11,8 +11,8 @@ namespace FenleTec.Tests
         [Fact]
         public void Test1()
         {
-            Demo d = new Demo();
-            string retValue = d.stringFormat("Selrelia");
+            Demo demo = new Demo();
+            string retValue = demo.stringFormat("Selrelia");
             // Expected value is the input in upper case.
             Assert.Equal("SELRELIA", retValue);
         }
