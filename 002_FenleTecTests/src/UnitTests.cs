@@ -8,7 +8,7 @@ namespace FenleTec.Tests
     {
        
         [Fact]
-        public void Test1()
+        public void StringFormatReturnsUpperCase()
         {
             var demo = new Demo();
             // Expects stringFormat to return the input upper-cased.
@@ -17,7 +17,7 @@ namespace FenleTec.Tests
         }
 
         [Fact]
-        public void Test2()
+        public void MainRunsWithNoArguments()
         {
             // An empty array matches a launch with no arguments; the test passes only if Main
             // throws nothing.

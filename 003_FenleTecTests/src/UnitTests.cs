@@ -9,7 +9,7 @@ namespace FenleTec.Tests
     public class UnitTests
     {
         [Fact]
-        public void Test1()
+        public void StringFormatReturnsUpperCase()
         {
             Demo demo = new Demo();
             string retValue = demo.stringFormat("Selrelia");
@@ -18,7 +18,7 @@ namespace FenleTec.Tests
         }
 
         [Fact]
-        public void Test2()
+        public void MainRunsWithNoArguments()
         {
             string[] args = new string[]{};
             // An empty array, not null, so Main sees zero arguments; the test passes only if Main
